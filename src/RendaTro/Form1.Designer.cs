@@ -1,0 +1,222 @@
+namespace RendaTro
+{
+    partial class SyvoviaLabExer9
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.textBoxInput = new System.Windows.Forms.TextBox();
+            this.buttonDraw = new System.Windows.Forms.Button();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.pictureBoxNRZL = new System.Windows.Forms.PictureBox();
+            this.pictureBoxAMI = new System.Windows.Forms.PictureBox();
+            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.pictureBoxManchester = new System.Windows.Forms.PictureBox();
+            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.pictureBoxNRZI = new System.Windows.Forms.PictureBox();
+            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.pictureBoxPseudoternary = new System.Windows.Forms.PictureBox();
+            this.textBox5 = new System.Windows.Forms.TextBox();
+            this.pictureBoxDiffManchester = new System.Windows.Forms.PictureBox();
+            this.textBox6 = new System.Windows.Forms.TextBox();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNRZL)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxAMI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxManchester)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNRZI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxPseudoternary)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDiffManchester)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // textBoxInput
+            // 
+            this.textBoxInput.Location = new System.Drawing.Point(319, 57);
+            this.textBoxInput.Name = "textBoxInput";
+            this.textBoxInput.Size = new System.Drawing.Size(142, 20);
+            this.textBoxInput.TabIndex = 0;
+            // 
+            // buttonDraw
+            // 
+            this.buttonDraw.Location = new System.Drawing.Point(482, 54);
+            this.buttonDraw.Name = "buttonDraw";
+            this.buttonDraw.Size = new System.Drawing.Size(75, 23);
+            this.buttonDraw.TabIndex = 1;
+            this.buttonDraw.Text = "Encode";
+            this.buttonDraw.UseVisualStyleBackColor = true;
+            // 
+            // textBox1
+            // 
+            this.textBox1.Location = new System.Drawing.Point(24, 131);
+            this.textBox1.Name = "textBox1";
+            this.textBox1.ReadOnly = true;
+            this.textBox1.Size = new System.Drawing.Size(79, 20);
+            this.textBox1.TabIndex = 2;
+            this.textBox1.Text = "NRZ-L";
+            // 
+            // pictureBoxNRZL
+            // 
+            this.pictureBoxNRZL.Location = new System.Drawing.Point(119, 103);
+            this.pictureBoxNRZL.Name = "pictureBoxNRZL";
+            this.pictureBoxNRZL.Size = new System.Drawing.Size(299, 73);
+            this.pictureBoxNRZL.TabIndex = 4;
+            this.pictureBoxNRZL.TabStop = false;
+            // 
+            // pictureBoxAMI
+            // 
+            this.pictureBoxAMI.Location = new System.Drawing.Point(119, 207);
+            this.pictureBoxAMI.Name = "pictureBoxAMI";
+            this.pictureBoxAMI.Size = new System.Drawing.Size(299, 73);
+            this.pictureBoxAMI.TabIndex = 6;
+            this.pictureBoxAMI.TabStop = false;
+            this.pictureBoxAMI.Click += new System.EventHandler(this.pictureBox2_Click);
+            // 
+            // textBox2
+            // 
+            this.textBox2.Location = new System.Drawing.Point(24, 235);
+            this.textBox2.Name = "textBox2";
+            this.textBox2.ReadOnly = true;
+            this.textBox2.Size = new System.Drawing.Size(79, 20);
+            this.textBox2.TabIndex = 5;
+            this.textBox2.Text = "Bipolar AMI";
+            this.textBox2.TextChanged += new System.EventHandler(this.textBox2_TextChanged);
+            // 
+            // pictureBoxManchester
+            // 
+            this.pictureBoxManchester.Location = new System.Drawing.Point(119, 310);
+            this.pictureBoxManchester.Name = "pictureBoxManchester";
+            this.pictureBoxManchester.Size = new System.Drawing.Size(299, 73);
+            this.pictureBoxManchester.TabIndex = 8;
+            this.pictureBoxManchester.TabStop = false;
+            // 
+            // textBox3
+            // 
+            this.textBox3.Location = new System.Drawing.Point(24, 338);
+            this.textBox3.Name = "textBox3";
+            this.textBox3.ReadOnly = true;
+            this.textBox3.Size = new System.Drawing.Size(79, 20);
+            this.textBox3.TabIndex = 7;
+            this.textBox3.Text = "Manchester";
+            // 
+            // pictureBoxNRZI
+            // 
+            this.pictureBoxNRZI.Location = new System.Drawing.Point(549, 103);
+            this.pictureBoxNRZI.Name = "pictureBoxNRZI";
+            this.pictureBoxNRZI.Size = new System.Drawing.Size(299, 73);
+            this.pictureBoxNRZI.TabIndex = 10;
+            this.pictureBoxNRZI.TabStop = false;
+            // 
+            // textBox4
+            // 
+            this.textBox4.Location = new System.Drawing.Point(454, 131);
+            this.textBox4.Name = "textBox4";
+            this.textBox4.ReadOnly = true;
+            this.textBox4.Size = new System.Drawing.Size(79, 20);
+            this.textBox4.TabIndex = 9;
+            this.textBox4.Text = "NRZ-I";
+            // 
+            // pictureBoxPseudoternary
+            // 
+            this.pictureBoxPseudoternary.Location = new System.Drawing.Point(549, 207);
+            this.pictureBoxPseudoternary.Name = "pictureBoxPseudoternary";
+            this.pictureBoxPseudoternary.Size = new System.Drawing.Size(299, 73);
+            this.pictureBoxPseudoternary.TabIndex = 12;
+            this.pictureBoxPseudoternary.TabStop = false;
+            // 
+            // textBox5
+            // 
+            this.textBox5.Location = new System.Drawing.Point(454, 235);
+            this.textBox5.Name = "textBox5";
+            this.textBox5.ReadOnly = true;
+            this.textBox5.Size = new System.Drawing.Size(79, 20);
+            this.textBox5.TabIndex = 11;
+            this.textBox5.Text = "Pseudoternary";
+            // 
+            // pictureBoxDiffManchester
+            // 
+            this.pictureBoxDiffManchester.Location = new System.Drawing.Point(549, 310);
+            this.pictureBoxDiffManchester.Name = "pictureBoxDiffManchester";
+            this.pictureBoxDiffManchester.Size = new System.Drawing.Size(299, 73);
+            this.pictureBoxDiffManchester.TabIndex = 14;
+            this.pictureBoxDiffManchester.TabStop = false;
+            // 
+            // textBox6
+            // 
+            this.textBox6.Location = new System.Drawing.Point(424, 338);
+            this.textBox6.Name = "textBox6";
+            this.textBox6.ReadOnly = true;
+            this.textBox6.Size = new System.Drawing.Size(119, 20);
+            this.textBox6.TabIndex = 13;
+            this.textBox6.Text = "Differential Manchester";
+            // 
+            // Form1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(875, 450);
+            this.Controls.Add(this.pictureBoxDiffManchester);
+            this.Controls.Add(this.textBox6);
+            this.Controls.Add(this.pictureBoxPseudoternary);
+            this.Controls.Add(this.textBox5);
+            this.Controls.Add(this.pictureBoxNRZI);
+            this.Controls.Add(this.textBox4);
+            this.Controls.Add(this.pictureBoxManchester);
+            this.Controls.Add(this.textBox3);
+            this.Controls.Add(this.pictureBoxAMI);
+            this.Controls.Add(this.textBox2);
+            this.Controls.Add(this.pictureBoxNRZL);
+            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.buttonDraw);
+            this.Controls.Add(this.textBoxInput);
+            this.Name = "Form1";
+            this.Text = "Form1";
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNRZL)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxAMI)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxManchester)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNRZI)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxPseudoternary)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDiffManchester)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.TextBox textBoxInput;
+        private System.Windows.Forms.Button buttonDraw;
+        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.PictureBox pictureBoxNRZL;
+        private System.Windows.Forms.PictureBox pictureBoxAMI;
+        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.PictureBox pictureBoxManchester;
+        private System.Windows.Forms.TextBox textBox3;
+        private System.Windows.Forms.PictureBox pictureBoxNRZI;
+        private System.Windows.Forms.TextBox textBox4;
+        private System.Windows.Forms.PictureBox pictureBoxPseudoternary;
+        private System.Windows.Forms.TextBox textBox5;
+        private System.Windows.Forms.PictureBox pictureBoxDiffManchester;
+        private System.Windows.Forms.TextBox textBox6;
+    }
+}
