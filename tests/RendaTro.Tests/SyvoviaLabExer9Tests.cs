@@ -37,7 +37,7 @@ namespace RendaTro.Tests
             {
                 form.Show();
                 Encode(form, "1");
-                Encode(form, "0100 110");
+                Encode(form, "0100 110"); // replaces the first string; the space is skipped
 
                 // Two samples a bit, one in each half: + high, 0 centre, - low.
                 Assert.Equal("--++----++++--", Levels(form, "pictureBoxNRZL"));
