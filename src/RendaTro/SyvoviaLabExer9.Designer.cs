@@ -170,7 +170,7 @@ namespace RendaTro
             this.textBox6.TabIndex = 13;
             this.textBox6.Text = "Differential Manchester";
             // 
-            // Form1
+            // SyvoviaLabExer9
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -189,7 +189,7 @@ namespace RendaTro
             this.Controls.Add(this.textBox1);
             this.Controls.Add(this.buttonDraw);
             this.Controls.Add(this.textBoxInput);
-            this.Name = "Form1";
+            this.Name = "SyvoviaLabExer9";
             this.Text = "Form1";
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNRZL)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxAMI)).EndInit();
