@@ -30,18 +30,18 @@ namespace RendaTro
         {
             this.textBoxInput = new System.Windows.Forms.TextBox();
             this.buttonDraw = new System.Windows.Forms.Button();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.textBoxNRZL = new System.Windows.Forms.TextBox();
             this.pictureBoxNRZL = new System.Windows.Forms.PictureBox();
             this.pictureBoxAMI = new System.Windows.Forms.PictureBox();
-            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.textBoxAMI = new System.Windows.Forms.TextBox();
             this.pictureBoxManchester = new System.Windows.Forms.PictureBox();
-            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.textBoxManchester = new System.Windows.Forms.TextBox();
             this.pictureBoxNRZI = new System.Windows.Forms.PictureBox();
-            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.textBoxNRZI = new System.Windows.Forms.TextBox();
             this.pictureBoxPseudoternary = new System.Windows.Forms.PictureBox();
-            this.textBox5 = new System.Windows.Forms.TextBox();
+            this.textBoxPseudoternary = new System.Windows.Forms.TextBox();
             this.pictureBoxDiffManchester = new System.Windows.Forms.PictureBox();
-            this.textBox6 = new System.Windows.Forms.TextBox();
+            this.textBoxDiffManchester = new System.Windows.Forms.TextBox();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNRZL)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxAMI)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxManchester)).BeginInit();
@@ -66,14 +66,14 @@ namespace RendaTro
             this.buttonDraw.Text = "Encode";
             this.buttonDraw.UseVisualStyleBackColor = true;
             // 
-            // textBox1
+            // textBoxNRZL
             // 
-            this.textBox1.Location = new System.Drawing.Point(24, 131);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ReadOnly = true;
-            this.textBox1.Size = new System.Drawing.Size(79, 20);
-            this.textBox1.TabIndex = 2;
-            this.textBox1.Text = "NRZ-L";
+            this.textBoxNRZL.Location = new System.Drawing.Point(24, 131);
+            this.textBoxNRZL.Name = "textBoxNRZL";
+            this.textBoxNRZL.ReadOnly = true;
+            this.textBoxNRZL.Size = new System.Drawing.Size(79, 20);
+            this.textBoxNRZL.TabIndex = 2;
+            this.textBoxNRZL.Text = "NRZ-L";
             // 
             // pictureBoxNRZL
             // 
@@ -90,17 +90,17 @@ namespace RendaTro
             this.pictureBoxAMI.Size = new System.Drawing.Size(299, 73);
             this.pictureBoxAMI.TabIndex = 6;
             this.pictureBoxAMI.TabStop = false;
-            this.pictureBoxAMI.Click += new System.EventHandler(this.pictureBox2_Click);
+            this.pictureBoxAMI.Click += new System.EventHandler(this.pictureBoxAMI_Click);
             // 
-            // textBox2
+            // textBoxAMI
             // 
-            this.textBox2.Location = new System.Drawing.Point(24, 235);
-            this.textBox2.Name = "textBox2";
-            this.textBox2.ReadOnly = true;
-            this.textBox2.Size = new System.Drawing.Size(79, 20);
-            this.textBox2.TabIndex = 5;
-            this.textBox2.Text = "Bipolar AMI";
-            this.textBox2.TextChanged += new System.EventHandler(this.textBox2_TextChanged);
+            this.textBoxAMI.Location = new System.Drawing.Point(24, 235);
+            this.textBoxAMI.Name = "textBoxAMI";
+            this.textBoxAMI.ReadOnly = true;
+            this.textBoxAMI.Size = new System.Drawing.Size(79, 20);
+            this.textBoxAMI.TabIndex = 5;
+            this.textBoxAMI.Text = "Bipolar AMI";
+            this.textBoxAMI.TextChanged += new System.EventHandler(this.textBoxAMI_TextChanged);
             // 
             // pictureBoxManchester
             // 
@@ -110,14 +110,14 @@ namespace RendaTro
             this.pictureBoxManchester.TabIndex = 8;
             this.pictureBoxManchester.TabStop = false;
             // 
-            // textBox3
+            // textBoxManchester
             // 
-            this.textBox3.Location = new System.Drawing.Point(24, 338);
-            this.textBox3.Name = "textBox3";
-            this.textBox3.ReadOnly = true;
-            this.textBox3.Size = new System.Drawing.Size(79, 20);
-            this.textBox3.TabIndex = 7;
-            this.textBox3.Text = "Manchester";
+            this.textBoxManchester.Location = new System.Drawing.Point(24, 338);
+            this.textBoxManchester.Name = "textBoxManchester";
+            this.textBoxManchester.ReadOnly = true;
+            this.textBoxManchester.Size = new System.Drawing.Size(79, 20);
+            this.textBoxManchester.TabIndex = 7;
+            this.textBoxManchester.Text = "Manchester";
             // 
             // pictureBoxNRZI
             // 
@@ -127,14 +127,14 @@ namespace RendaTro
             this.pictureBoxNRZI.TabIndex = 10;
             this.pictureBoxNRZI.TabStop = false;
             // 
-            // textBox4
+            // textBoxNRZI
             // 
-            this.textBox4.Location = new System.Drawing.Point(454, 131);
-            this.textBox4.Name = "textBox4";
-            this.textBox4.ReadOnly = true;
-            this.textBox4.Size = new System.Drawing.Size(79, 20);
-            this.textBox4.TabIndex = 9;
-            this.textBox4.Text = "NRZ-I";
+            this.textBoxNRZI.Location = new System.Drawing.Point(454, 131);
+            this.textBoxNRZI.Name = "textBoxNRZI";
+            this.textBoxNRZI.ReadOnly = true;
+            this.textBoxNRZI.Size = new System.Drawing.Size(79, 20);
+            this.textBoxNRZI.TabIndex = 9;
+            this.textBoxNRZI.Text = "NRZ-I";
             // 
             // pictureBoxPseudoternary
             // 
@@ -144,14 +144,14 @@ namespace RendaTro
             this.pictureBoxPseudoternary.TabIndex = 12;
             this.pictureBoxPseudoternary.TabStop = false;
             // 
-            // textBox5
+            // textBoxPseudoternary
             // 
-            this.textBox5.Location = new System.Drawing.Point(454, 235);
-            this.textBox5.Name = "textBox5";
-            this.textBox5.ReadOnly = true;
-            this.textBox5.Size = new System.Drawing.Size(79, 20);
-            this.textBox5.TabIndex = 11;
-            this.textBox5.Text = "Pseudoternary";
+            this.textBoxPseudoternary.Location = new System.Drawing.Point(454, 235);
+            this.textBoxPseudoternary.Name = "textBoxPseudoternary";
+            this.textBoxPseudoternary.ReadOnly = true;
+            this.textBoxPseudoternary.Size = new System.Drawing.Size(79, 20);
+            this.textBoxPseudoternary.TabIndex = 11;
+            this.textBoxPseudoternary.Text = "Pseudoternary";
             // 
             // pictureBoxDiffManchester
             // 
@@ -161,14 +161,14 @@ namespace RendaTro
             this.pictureBoxDiffManchester.TabIndex = 14;
             this.pictureBoxDiffManchester.TabStop = false;
             // 
-            // textBox6
+            // textBoxDiffManchester
             // 
-            this.textBox6.Location = new System.Drawing.Point(424, 338);
-            this.textBox6.Name = "textBox6";
-            this.textBox6.ReadOnly = true;
-            this.textBox6.Size = new System.Drawing.Size(119, 20);
-            this.textBox6.TabIndex = 13;
-            this.textBox6.Text = "Differential Manchester";
+            this.textBoxDiffManchester.Location = new System.Drawing.Point(424, 338);
+            this.textBoxDiffManchester.Name = "textBoxDiffManchester";
+            this.textBoxDiffManchester.ReadOnly = true;
+            this.textBoxDiffManchester.Size = new System.Drawing.Size(119, 20);
+            this.textBoxDiffManchester.TabIndex = 13;
+            this.textBoxDiffManchester.Text = "Differential Manchester";
             // 
             // SyvoviaLabExer9
             // 
@@ -176,17 +176,17 @@ namespace RendaTro
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(875, 450);
             this.Controls.Add(this.pictureBoxDiffManchester);
-            this.Controls.Add(this.textBox6);
+            this.Controls.Add(this.textBoxDiffManchester);
             this.Controls.Add(this.pictureBoxPseudoternary);
-            this.Controls.Add(this.textBox5);
+            this.Controls.Add(this.textBoxPseudoternary);
             this.Controls.Add(this.pictureBoxNRZI);
-            this.Controls.Add(this.textBox4);
+            this.Controls.Add(this.textBoxNRZI);
             this.Controls.Add(this.pictureBoxManchester);
-            this.Controls.Add(this.textBox3);
+            this.Controls.Add(this.textBoxManchester);
             this.Controls.Add(this.pictureBoxAMI);
-            this.Controls.Add(this.textBox2);
+            this.Controls.Add(this.textBoxAMI);
             this.Controls.Add(this.pictureBoxNRZL);
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.textBoxNRZL);
             this.Controls.Add(this.buttonDraw);
             this.Controls.Add(this.textBoxInput);
             this.Name = "SyvoviaLabExer9";
@@ -206,17 +206,17 @@ namespace RendaTro
 
         private System.Windows.Forms.TextBox textBoxInput;
         private System.Windows.Forms.Button buttonDraw;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox textBoxNRZL;
         private System.Windows.Forms.PictureBox pictureBoxNRZL;
         private System.Windows.Forms.PictureBox pictureBoxAMI;
-        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.TextBox textBoxAMI;
         private System.Windows.Forms.PictureBox pictureBoxManchester;
-        private System.Windows.Forms.TextBox textBox3;
+        private System.Windows.Forms.TextBox textBoxManchester;
         private System.Windows.Forms.PictureBox pictureBoxNRZI;
-        private System.Windows.Forms.TextBox textBox4;
+        private System.Windows.Forms.TextBox textBoxNRZI;
         private System.Windows.Forms.PictureBox pictureBoxPseudoternary;
-        private System.Windows.Forms.TextBox textBox5;
+        private System.Windows.Forms.TextBox textBoxPseudoternary;
         private System.Windows.Forms.PictureBox pictureBoxDiffManchester;
-        private System.Windows.Forms.TextBox textBox6;
+        private System.Windows.Forms.TextBox textBoxDiffManchester;
     }
 }

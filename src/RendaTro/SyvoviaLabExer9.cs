@@ -271,12 +271,12 @@ namespace RendaTro
             pictureBoxDiffManchester.Invalidate();
         }
 
-        private void textBox2_TextChanged(object sender, EventArgs e)
+        private void textBoxAMI_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void pictureBox2_Click(object sender, EventArgs e)
+        private void pictureBoxAMI_Click(object sender, EventArgs e)
         {
 
         }
