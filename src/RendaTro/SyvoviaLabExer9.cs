@@ -111,8 +111,6 @@ namespace RendaTro
         {
             int x = XStart;
             int centerY = pictureBox.Height / 2;
-            int segmentWidth = SegmentWidth;
-            int levelHeight = SegmentHeight;
             int currentLevel = centerY;
 
             bool toggleLevel = true;
@@ -123,7 +121,7 @@ namespace RendaTro
 
                 if (bit == 0)
                 {
-                    currentLevel = toggleLevel ? centerY - levelHeight : centerY + levelHeight;
+                    currentLevel = toggleLevel ? centerY - SegmentHeight : centerY + SegmentHeight;
                     toggleLevel = !toggleLevel;
                 }
                 else
@@ -136,8 +134,8 @@ namespace RendaTro
                     graphics.DrawLine(Pens.Black, x, previousLevel, x, currentLevel);
                 }
 
-                graphics.DrawLine(Pens.Black, x, currentLevel, x + segmentWidth, currentLevel);
-                x += segmentWidth;
+                graphics.DrawLine(Pens.Black, x, currentLevel, x + SegmentWidth, currentLevel);
+                x += SegmentWidth;
             }
         }
 
@@ -145,8 +143,6 @@ namespace RendaTro
         {
             int x = XStart;
             int centerY = pictureBox.Height / 2;
-            int segmentWidth = SegmentWidth;
-            int levelHeight = SegmentHeight;
             int currentLevel = centerY;
 
             bool toggleLevel = true;
@@ -157,7 +153,7 @@ namespace RendaTro
 
                 if (bit == 1)
                 {
-                    currentLevel = toggleLevel ? centerY - levelHeight : centerY + levelHeight;
+                    currentLevel = toggleLevel ? centerY - SegmentHeight : centerY + SegmentHeight;
                     toggleLevel = !toggleLevel;
                 }
                 else
@@ -166,8 +162,8 @@ namespace RendaTro
                 }
 
                 graphics.DrawLine(Pens.Black, x, previousLevel, x, currentLevel);
-                graphics.DrawLine(Pens.Black, x, currentLevel, x + segmentWidth, currentLevel);
-                x += segmentWidth;
+                graphics.DrawLine(Pens.Black, x, currentLevel, x + SegmentWidth, currentLevel);
+                x += SegmentWidth;
             }
         }
 
