@@ -45,9 +45,9 @@ namespace RendaTro
             {
                 if (bit == 0)
                 {
-                    int previousLevel = (level == levelUp) ? levelDown : levelUp;
-                    graphics.DrawLine(Pens.Black, x, level, x, previousLevel);
-                    level = previousLevel;
+                    int oppositeLevel = (level == levelUp) ? levelDown : levelUp;
+                    graphics.DrawLine(Pens.Black, x, level, x, oppositeLevel);
+                    level = oppositeLevel;
                 }
 
                 // Draw transition in the middle of the segment
